@@ -53,8 +53,8 @@ public class ExplodeFader : MonoBehaviour
                         break;
                     case 2:
                         // Turning "emit" off stops new particles only; existing ones fade out.
-                        Boo.Lang.Runtime.RuntimeServices.SetProperty(((Component)owner).GetComponent(typeof(ParticleEmitter)), "emit", false);
-                        Yield(1, (WaitForSeconds)null);
+                        Boo.Lang.Runtime.RuntimeServices.SetProperty(owner.GetComponent(typeof(ParticleEmitter)), "emit", false);
+                        Yield(1, null);
                         break;
                     case 1:
                         break;
