@@ -33,7 +33,7 @@ public class ExplodeFader : MonoBehaviour
         }
 
         [Serializable]
-        internal sealed class StartEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed class StartEnumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>
         {
             internal ExplodeFader owner;
 
