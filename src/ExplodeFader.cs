@@ -22,9 +22,9 @@ public class ExplodeFader : MonoBehaviour
     {
         internal ExplodeFader owner;
 
-        public StartGenerator(ExplodeFader self_)
+        public StartGenerator(ExplodeFader owner)
         {
-            owner = self_;
+            this.owner = owner;
         }
 
         public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
@@ -37,9 +37,9 @@ public class ExplodeFader : MonoBehaviour
         {
             internal ExplodeFader owner;
 
-            public StartEnumerator(ExplodeFader self_)
+            public StartEnumerator(ExplodeFader owner)
             {
-                owner = self_;
+                this.owner = owner;
             }
 
             public override bool MoveNext()
